@@ -242,6 +242,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
             this.btnSearch.Size = new System.Drawing.Size(70, 40);
             this.btnSearch.TabIndex = 5;
             this.btnSearch.Text = "Search";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // CD2Inquiry_ErrorResp
             // 

@@ -264,8 +264,8 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
                 DateFrom = (bShowAll) ? DateTime.Now : form.DateFrom;
                 DateTo = (bShowAll) ? DateTime.Now : form.DateTo;
 
-                // ShowDialog blocks, so the splash gets its own thread to stay responsive during
-                // the load.
+                // The splash runs its own message loop, so it gets its own thread to stay
+                // responsive during the load.
                 LoadingThread = new Thread(new ThreadStart(DoSplash));
                 LoadingThread.Start();
 
@@ -284,14 +284,35 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
         public static void DoSplash()
         {
             SplashScreen form = new SplashScreen();
-            form.ShowDialog();
+            try
+            {
+                // OpenTableProcessCallBack ends this thread with Abort, which waits while a
+                // finally block runs: the splash's messages are handled in one, so the abort
+                // lands in Sleep and never inside Windows Forms.
+                while (true)
+                {
+                    try
+                    {
+                    }
+                    finally
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                    }
+                    Thread.Sleep(20);
+                }
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
 
         private void OpenTableProcessCallBack(IAsyncResult result)
         {
             Cursor.Current = currentCursor;            
-            // The splash runs a modal dialog on its own thread and never closes itself, so
-            // aborting that thread is what removes it.
+            // The splash runs its own message loop on its own thread and never closes itself,
+            // so aborting that thread is what removes it.
             LoadingThread.Abort();
 
             // The grid binding must happen on the UI thread.

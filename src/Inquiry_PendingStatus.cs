@@ -273,8 +273,8 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
                 //Thread Related
                 LoadingThread = new System.Threading.Thread(new ThreadStart(DoSplash));
-                // The splash runs its own modal loop on this thread so it keeps animating while
-                // the UI thread waits for the load.
+                // The splash runs its own message loop on this thread so it keeps animating
+                // while the UI thread waits for the load.
                 LoadingThread.Start();
 
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -292,7 +292,28 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
         public static void DoSplash()
         {
             SplashScreen oSplashForm = new SplashScreen();
-            oSplashForm.ShowDialog();
+            try
+            {
+                // OpenTableProcessCallBack ends this thread with Abort, which waits while a
+                // finally block runs: the splash's messages are handled in one, so the abort
+                // lands in Sleep and never inside Windows Forms.
+                while (true)
+                {
+                    try
+                    {
+                    }
+                    finally
+                    {
+                        oSplashForm.Show();
+                        Application.DoEvents();
+                    }
+                    Thread.Sleep(20);
+                }
+            }
+            finally
+            {
+                oSplashForm.Dispose();
+            }
         }
 
         private delegate void SetGridDelegate();

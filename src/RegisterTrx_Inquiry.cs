@@ -686,6 +686,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 			{
 				return;
 			}
+			this.griLatestResponse.DataSource=this.DBDataset.Tables[this.Table_LatestResponse];
 		}
 
 		private void griResponseView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

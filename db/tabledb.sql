@@ -1,0 +1,6 @@
+-- TableDB: the standard tables.
+
+CREATE TABLE ResponseCode (
+    CODE        varchar(10),
+    DESCRIPTION varchar(255)
+);
