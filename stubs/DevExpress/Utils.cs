@@ -5,7 +5,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment
     {
         Default,
-        Near,
         Center,
         Far
     }
@@ -13,7 +12,6 @@ namespace DevExpress.Utils
     public enum WordWrap
     {
         Default,
-        NoWrap,
         Wrap
     }
 

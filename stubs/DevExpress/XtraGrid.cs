@@ -202,11 +202,10 @@ namespace DevExpress.XtraGrid
             {
                 return;
             }
-            int previous = focusedRow;
             focusedRow = handle;
             if (MainGridView != null)
             {
-                MainGridView.RaiseFocusedRowChanged(new FocusedRowChangedEventArgs(previous, handle));
+                MainGridView.RaiseFocusedRowChanged(new FocusedRowChangedEventArgs(handle));
             }
         }
 
@@ -312,13 +311,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get; private set; }
         public int FocusedRowHandle { get; private set; }
     }
 
