@@ -20,7 +20,7 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
             Ui.Run(() => Ui.Start("register"), () =>
             {
                 var form = Ui.Window<RegisterTrx_Inquiry>();
-                var master = Ui.On(form, () => (DataTable)Ui.Child<GridControl>(form, "griMasterJob").DataSource);
+                var master = Ui.WaitFor(() => Ui.On(form, () => (DataTable)Ui.Child<GridControl>(form, "griMasterJob").DataSource));
                 Assert.Equal(new[] { "TST-R1", "TST-R2" }, Ui.Jobs(master));
                 DataRow[] rows = master.Select("Job_No LIKE 'TST-%'", "Job_No");
                 Assert.Equal(new DateTime(2030, 3, 5), rows[0]["Send_Date"]);
