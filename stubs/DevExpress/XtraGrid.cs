@@ -169,11 +169,6 @@ namespace DevExpress.XtraGrid
 
         private void Bind()
         {
-            if (grid.Columns.Count == 0)
-            {
-                BuildColumns();
-            }
-
             binding = true;
             grid.DataSource = null;
             foreach (DataGridViewColumn shown in grid.Columns)
