@@ -36,7 +36,7 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
             }
             finally
             {
-                foreach (Form form in Forms().Reverse().Where(f => f.Visible))
+                foreach (Form form in Forms().Reverse().Where(Shown))
                 {
                     Close(form);
                 }
@@ -67,15 +67,24 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
             throw new TimeoutException("waited in vain for " + typeof(T).Name);
         }
 
+        /// <summary>
+        /// Mono reports a form visible before its window thread is known, and until then Invoke
+        /// runs the action on the calling thread: a form counts once Invoke hands on to it.
+        /// </summary>
+        static bool Shown(Form form)
+        {
+            return form.Visible && form.InvokeRequired;
+        }
+
         public static T Window<T>() where T : Form
         {
-            return WaitFor(() => Forms().OfType<T>().FirstOrDefault(f => f.Visible));
+            return WaitFor(() => Forms().OfType<T>().FirstOrDefault(Shown));
         }
 
         /// <summary>A MessageBox is a Form captioned as the code captioned it.</summary>
         public static Form MessageBox(string caption)
         {
-            return WaitFor(() => Forms().FirstOrDefault(f => f.Text == caption && f.Visible));
+            return WaitFor(() => Forms().FirstOrDefault(f => f.Text == caption && Shown(f)));
         }
 
         /// <summary>Closes a window and waits until it is gone, as its modal loop ends later.</summary>
