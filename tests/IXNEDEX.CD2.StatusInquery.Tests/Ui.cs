@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,6 +22,13 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
 
         public static void Run(Action start, Action drive)
         {
+            // Windows open at the screen's centre, where Xvfb's pointer starts. Mono's X11 driver
+            // keeps one hover timer for all window threads, and the enter and leave events of the
+            // splash's thread and the inquiry's thread race on it (a window thread then fails in
+            // Timer.Enabled). The pointer waits in a corner that no window covers.
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            Cursor.Position = new Point(screen.Right - 1, screen.Bottom - 1);
+
             Exception failure = null;
             Thread ui = new Thread(() =>
             {
@@ -33,6 +41,11 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
             try
             {
                 drive();
+            }
+            catch when (failure != null)
+            {
+                // The window thread failed first, which tells why.
+                throw failure;
             }
             finally
             {
