@@ -92,12 +92,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
                 if (!bShowAll)
                 {
-                    // Both bounds are midnight strings in the current culture's short date format,
-                    // so the database must parse that format.
-                    string DateFrom_E = DateFrom.ToShortDateString() + " 12:00:00 AM";
-                    string DateTo_E = DateTo.ToShortDateString() + " 12:00:00 AM";
-
-                    DateClause = " AND Send.Send_Date >= '" + DateFrom_E + "' AND Send.Send_Date <= '" + DateTo_E + "'";
+                    // The bounds go as parameters, so no date text is parsed; the upper one is
+                    // midnight after DateTo, so the whole end day is kept.
+                    DateClause = " AND Send.Send_Date >= @p0 AND Send.Send_Date < @p1";
                 }
 
                 // Only jobs with a type '1' trader and a response header of message type '963' are
@@ -113,7 +110,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
                 
                 // Records are stored in DBDataset under the Table_Send name, which SetGridData
                 // reads back.
-                if (!DBAccess.GetTableRecords(Table_Send, WhereClause, ref DBDataset)) return false;
+                if (!DBAccess.GetTableRecords(Table_Send, WhereClause, ref DBDataset, DateFrom, DateTo.AddDays(1))) return false;
                 lTrue = true;
             }
             catch (Exception ex)

@@ -134,12 +134,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
                 // by the query.
                 if (!bShowAll)
                 {
-                    // Both bounds are midnight, so the range is inclusive by whole day only when
-                    // Send_Date holds no time part; a date from 1 to 3 March keeps rows up to 3
-                    // March 00:00.
-                    string strDateFr = DateFrom.ToShortDateString() + " 12:00:00 AM";
-                    string strDateTo = DateTo.ToShortDateString() + " 12:00:00 AM";
-                    strDate = " AND Send.Send_Date >= '" + strDateFr + "' AND Send.Send_Date <= '" + strDateTo + "'";
+                    // The bounds go as parameters, so no date text is parsed; the upper one is
+                    // midnight after DateTo, so a date from 1 to 3 March keeps all of 3 March.
+                    strDate = " AND Send.Send_Date >= @p0 AND Send.Send_Date < @p1";
                 }
 
 				// A job counts as pending while it has no row in the response header table; the
@@ -154,7 +151,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
 				// Fills DBDataset under the Table_Send name, which SetGridData reads back after
 				// the load.
-				if(!DBAccess.GetTableRecords(Table_Send, strSQL, ref DBDataset))
+				if(!DBAccess.GetTableRecords(Table_Send, strSQL, ref DBDataset, DateFrom, DateTo.AddDays(1)))
 					return false;
 
 				lTrue = true;

@@ -20,6 +20,8 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
             Job("TST-E3", "1", new DateTime(2030, 4, 1));
             Insert("CD2_RespHDR", "TB", "TST-E3", "963");
             Job("TST-E4", "1", new DateTime(2030, 3, 5));
+            Job("TST-E5", "1", new DateTime(2030, 3, 10, 9, 0, 0));
+            Insert("CD2_RespHDR", "TB", "TST-E5", "963");
             Insert("CD2_RespTrx", "TB", "TST-E1", "963", "TST-C1", "a known code", new DateTime(2030, 3, 6), new DateTime(2030, 3, 6, 10, 0, 0));
             Insert("CD2_RespTrx", "TB", "TST-E1", "963", "", "b blank code", new DateTime(2030, 3, 6), new DateTime(2030, 3, 6, 10, 0, 1));
             Insert("CD2_RespTrx", "TB", "TST-E1", "963", "TST-C9", "c unknown code", new DateTime(2030, 3, 6), new DateTime(2030, 3, 6, 10, 0, 2));
@@ -31,11 +33,11 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
                 Ui.ChooseDates(new DateTime(2030, 3, 1), new DateTime(2030, 3, 10));
                 var form = Ui.Window<CD2Inquiry_ErrorResp>();
                 DataTable inRange = Ui.Loaded(form, "grid_SendJob", null);
-                Assert.Equal(new[] { "TST-E1" }, Ui.Jobs(inRange));
+                Assert.Equal(new[] { "TST-E1", "TST-E5" }, Ui.Jobs(inRange));
 
                 Ui.Click(form, "btnSearch");
                 Ui.ChooseDates(null, null);
-                Assert.Equal(new[] { "TST-E1", "TST-E3" }, Ui.Jobs(Ui.Loaded(form, "grid_SendJob", inRange)));
+                Assert.Equal(new[] { "TST-E1", "TST-E3", "TST-E5" }, Ui.Jobs(Ui.Loaded(form, "grid_SendJob", inRange)));
 
                 DataGridView jobs = Ui.FocusJob(form, "grid_SendJob", "TST-E1");
                 MethodInfo onDoubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -48,7 +50,7 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
                 Assert.Equal(new[] { "a known code | TST-C1 - Tariff code unknown", "b blank code | ", "c unknown code | " }, shown);
                 Ui.Close(details);
                 form.EndInvoke(doubleClick);
-            });
+            }, "en-GB"); // day first in short dates
         }
     }
 }

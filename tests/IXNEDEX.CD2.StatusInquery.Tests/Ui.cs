@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,8 +21,14 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
     {
         const int TimeoutMs = 20000;
 
-        public static void Run(Action start, Action drive)
+        /// <summary>
+        /// Runs the program's start on a window thread and drives it; a culture, where given,
+        /// is every thread's, as on a machine set to it.
+        /// </summary>
+        public static void Run(Action start, Action drive, string culture = null)
         {
+            CultureInfo.DefaultThreadCurrentCulture = (culture == null) ? null : new CultureInfo(culture);
+
             // Windows open at the screen's centre, where Xvfb's pointer starts. Mono's X11 driver
             // keeps one hover timer for all window threads, and the enter and leave events of the
             // splash's thread and the inquiry's thread race on it (a window thread then fails in
@@ -49,6 +56,7 @@ namespace IXNEDEX.CD2.StatusInquery.Tests
             }
             finally
             {
+                CultureInfo.DefaultThreadCurrentCulture = null;
                 foreach (Form form in Forms().Reverse().Where(Shown))
                 {
                     Close(form);
