@@ -17,6 +17,12 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                DBAccess.CloseDBConnection();
+                DBAccess2.CloseDBConnection();
+                TableDBAccess.CloseDBConnection();
+            }
             base.Dispose(disposing);
         }
 

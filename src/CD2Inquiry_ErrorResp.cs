@@ -39,6 +39,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
             // InitializeComponent is skipped, so the caller must not show the form.
             if ((DBAccess.OpenDBConnection("SystemDB") == false) || (DBAccess2.OpenDBConnection("SystemDB") == false) || TableDBAccess.OpenDBConnection("TableDB") == false)
             {
+                DBAccess.CloseDBConnection();
+                DBAccess2.CloseDBConnection();
+                TableDBAccess.CloseDBConnection();
                 lTrue = false;
             }
             else
@@ -307,6 +310,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
         private void OpenTableProcessCallBack(IAsyncResult result)
         {
+            ((LoadSendJobDelegate)result.AsyncState).EndInvoke(result);
             Cursor.Current = currentCursor;            
             // The splash runs its own message loop on its own thread and never closes itself,
             // so aborting that thread is what removes it.

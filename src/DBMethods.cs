@@ -39,6 +39,17 @@ namespace SolvoRio.Library.DBComponents
 		}
 
 		/// <summary>
+		/// Closes and releases the connection, if one was made.
+		/// </summary>
+		public void CloseDBConnection()
+		{
+			if(DBConnection != null)
+			{
+				DBConnection.Dispose();
+			}
+		}
+
+		/// <summary>
 		/// Runs the query and puts its rows into ds under TableName. A table of that name is
 		/// removed first and a new one filled, so a grid still bound to the old table is not
 		/// touched. The Values are bound to the query's parameters @p0, @p1, ...

@@ -77,6 +77,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 		{		
 			if(!(DBAccess.OpenDBConnection("SystemDB") && DBAccess2.OpenDBConnection("SystemDB") && TableDBAccess.OpenDBConnection("TableDB")))
 			{
+				DBAccess.CloseDBConnection();
+				DBAccess2.CloseDBConnection();
+				TableDBAccess.CloseDBConnection();
 				lTrue = false;
 			}
 			else
@@ -280,8 +283,8 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
                 EnableControl(false);
 
                 LoadSendJobDelegate d = new LoadSendJobDelegate(LoadSendJob_Table);
-                // The delegate is passed as state; the callback does not call EndInvoke, so the
-                // load's result is not read.
+                // The delegate is passed as state, so the callback can end the call with
+                // EndInvoke.
                 d.BeginInvoke(new AsyncCallback(OpenTableProcessCallBack), d);
             }
         }
@@ -318,6 +321,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
         private void OpenTableProcessCallBack(IAsyncResult result)
         {
+            ((LoadSendJobDelegate)result.AsyncState).EndInvoke(result);
             System.Windows.Forms.Cursor.Current = currentCursor;
             // Runs on a thread-pool thread, so the splash thread is aborted here and grid and
             // button changes are marshalled to the UI thread below.
@@ -355,6 +359,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 				{
 					components.Dispose();
 				}
+				DBAccess.CloseDBConnection();
+				DBAccess2.CloseDBConnection();
+				TableDBAccess.CloseDBConnection();
 			}
 			base.Dispose( disposing );
 		}

@@ -43,6 +43,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 			// should not show it.
 			if(!(DBAccess.OpenDBConnection("SystemDB") && DBAccess2.OpenDBConnection("SystemDB") && TableDBAccess.OpenDBConnection("TableDB")))
 			{
+				DBAccess.CloseDBConnection();
+				DBAccess2.CloseDBConnection();
+				TableDBAccess.CloseDBConnection();
 				lTrue=false;
 				return;
 			}
@@ -88,6 +91,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 				{
 					components.Dispose();
 				}
+				DBAccess.CloseDBConnection();
+				DBAccess2.CloseDBConnection();
+				TableDBAccess.CloseDBConnection();
 			}
 			base.Dispose( disposing );
 		}
