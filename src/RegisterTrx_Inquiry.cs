@@ -27,8 +27,8 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 		private string Table_CD2_Header = CDS_TableInfo.CD2Table.JobHeader;
 		private string Table_CD2Send = "CD2Send";
 		private string Table_LatestResponse = CDS_TableInfo.StdTable.LatestResponse;
-		private string Table_CD1_Response = "CD2_RespHDR";
-		private string Table_CD1_RespSTT = "CD2_RespStt";
+		private string Table_CD2_Response = "CD2_RespHDR";
+		private string Table_CD2_RespSTT = "CD2_RespStt";
 		private string Table_ResponseCode = CDS_TableInfo.StdTable.ResponseCode;
 		private DBMethods DBAccess = new DBMethods();
 		private DBMethods DBAccess2 = new DBMethods();
@@ -657,8 +657,8 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 		{
 			bool lReturnValue=false;
 			
-			string sqlStatement="SELECT * FROM "+this.Table_CD1_Response+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'";
-			lReturnValue=this.DBAccess.GetTableRecords(this.Table_CD1_Response,sqlStatement,ref this.DBDataset);
+			string sqlStatement="SELECT * FROM "+this.Table_CD2_Response+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'";
+			lReturnValue=this.DBAccess.GetTableRecords(this.Table_CD2_Response,sqlStatement,ref this.DBDataset);
 
 			return lReturnValue;
 		}
@@ -668,9 +668,9 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 			bool lReturnValue=false;
 			
 			// Counter is an int, so it is appended without quotes.
-			string sqlStatement="SELECT * FROM "+this.Table_CD1_RespSTT+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'"+" AND "+"COUNTER = "+Counter;
+			string sqlStatement="SELECT * FROM "+this.Table_CD2_RespSTT+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'"+" AND "+"COUNTER = "+Counter;
 			// This query runs on the second SystemDB connection, DBAccess2, rather than DBAccess.
-			lReturnValue=this.DBAccess2.GetTableRecords(this.Table_CD1_RespSTT,sqlStatement,ref this.DBDataset);
+			lReturnValue=this.DBAccess2.GetTableRecords(this.Table_CD2_RespSTT,sqlStatement,ref this.DBDataset);
 
 			return lReturnValue;
 		}
