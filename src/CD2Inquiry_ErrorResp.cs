@@ -318,9 +318,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
             // The grid binding must happen on the UI thread.
             this.Invoke(new SetGridDelegate(SetGridData));
-
-            object[] parameter = new object[] { true };
-            this.Invoke(new SetControlEnableDelegate(EnableControl), parameter);
+            this.Invoke(new SetControlEnableDelegate(EnableControl), new object[] { true });
         }
 
         private delegate void SetGridDelegate();

@@ -206,8 +206,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 			if(e.RowHandle<0)
 				return;
 		
-			string strCol = e.Column.Name.ToUpper();
-			switch(strCol)
+			switch(e.Column.Name.ToUpper())
 			{
 				case "STT_RES_CODE":
 					e.DisplayText = GetResponseCode(e.Value.ToString());
@@ -220,8 +219,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 			if(e.RowHandle<0)
 				return;
 		
-			string strCol = e.Column.Name.ToUpper();
-			switch(strCol)
+			switch(e.Column.Name.ToUpper())
 			{
 				case "STATUS":
 					e.DisplayText = GetResponseCode(e.Value.ToString());

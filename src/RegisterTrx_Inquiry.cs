@@ -641,38 +641,26 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
 		private bool GetLatestResponse(string JobNo, string BranchID)
 		{
-			bool lReturnValue=false;
-
 			// Job number and branch are embedded as quoted literals; QuoteValue doubles each
 			// single quote, so "O'NEIL" becomes 'O''NEIL'.
 			string sqlStatement="SELECT * FROM "+this.Table_LatestResponse+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'";
 			// Results land in the shared DBDataset under the LatestResponse table name, next to
 			// the job header table, not in a separate DataSet.
-			lReturnValue=this.DBAccess.GetTableRecords(this.Table_LatestResponse,sqlStatement,ref this.DBDataset);
-
-			return lReturnValue;
+			return this.DBAccess.GetTableRecords(this.Table_LatestResponse,sqlStatement,ref this.DBDataset);
 		}
 
 		private bool GetResponseTable(string JobNo, string BranchID)
 		{
-			bool lReturnValue=false;
-			
 			string sqlStatement="SELECT * FROM "+this.Table_CD2_Response+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'";
-			lReturnValue=this.DBAccess.GetTableRecords(this.Table_CD2_Response,sqlStatement,ref this.DBDataset);
-
-			return lReturnValue;
+			return this.DBAccess.GetTableRecords(this.Table_CD2_Response,sqlStatement,ref this.DBDataset);
 		}
 
 		private bool GetResponseSTTTable(string JobNo, string BranchID,int Counter)
 		{
-			bool lReturnValue=false;
-			
 			// Counter is an int, so it is appended without quotes.
 			string sqlStatement="SELECT * FROM "+this.Table_CD2_RespSTT+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'"+" AND "+"COUNTER = "+Counter;
 			// This query runs on the second SystemDB connection, DBAccess2, rather than DBAccess.
-			lReturnValue=this.DBAccess2.GetTableRecords(this.Table_CD2_RespSTT,sqlStatement,ref this.DBDataset);
-
-			return lReturnValue;
+			return this.DBAccess2.GetTableRecords(this.Table_CD2_RespSTT,sqlStatement,ref this.DBDataset);
 		}
 
 		private void griMasterJobView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
