@@ -31,7 +31,7 @@ namespace DevExpress.XtraGrid
 
     public class GridControl : UserControl, ISupportInitialize
     {
-        private const int InvalidRowHandle = int.MinValue;
+        internal const int InvalidRowHandle = int.MinValue;
 
         private readonly DataGridView grid = new DataGridView();
         private readonly Panel filterRow = new Panel();
@@ -353,7 +353,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         public int FocusedRowHandle
         {
-            get { return GridControl == null ? int.MinValue : GridControl.FocusedRowHandle; }
+            get { return GridControl == null ? GridControl.InvalidRowHandle : GridControl.FocusedRowHandle; }
         }
 
         public object GetFocusedRowCellValue(string fieldName)
