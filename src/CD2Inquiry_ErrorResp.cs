@@ -90,7 +90,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
             try 
             {
-                string WhereClause = "";
+                string SQLStatement = "";
                 string DateClause = "";
 
                 if (!bShowAll)
@@ -102,7 +102,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
                 // Only jobs with a type '1' trader and a response header of message type '963' are
                 // listed.
-                WhereClause = "SELECT * FROM " + Table_Send + " as Send " +
+                SQLStatement = "SELECT * FROM " + Table_Send + " as Send " +
                                " inner join " + Table_Header + " as Header " +
                                " on Header.Job_No = send.Job_No " +
                                " inner join " + Table_Trader + " as Trader " +
@@ -113,7 +113,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
                 
                 // Records are stored in DBDataset under the Table_Send name, which SetGridData
                 // reads back.
-                if (!DBAccess.GetTableRecords(Table_Send, WhereClause, ref DBDataset, DateFrom, DateTo.AddDays(1))) return false;
+                if (!DBAccess.GetTableRecords(Table_Send, SQLStatement, ref DBDataset, DateFrom, DateTo.AddDays(1))) return false;
                 lTrue = true;
             }
             catch (Exception ex)
@@ -126,23 +126,23 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
         private bool GetRecord_RespTrx()
         {
-            string WhereClause = "SELECT * FROM " + Table_RespTrx + " Where Msg_Type = '963'";            
+            string SQLStatement = "SELECT * FROM " + Table_RespTrx + " Where Msg_Type = '963'";            
 
-            return DBAccess.GetTableRecords(Table_RespTrx, WhereClause, ref DBDataset);
+            return DBAccess.GetTableRecords(Table_RespTrx, SQLStatement, ref DBDataset);
         }
 
         private bool GetRecords_RespStt(string JobNo, string BranchID, string Counter)
         {
-            string WhereClause;
+            string SQLStatement;
 
             int CounterValue;
             // A counter that is not an integer becomes the literal NULL, so the text never reaches
             // the SQL unquoted.
             string CounterText = int.TryParse(Counter, out CounterValue) ? CounterValue.ToString() : "NULL";
 
-            WhereClause = "SELECT * FROM " + Table_RespSTT + " WHERE JOB_NO = '" + EscapeQuotes(JobNo) + "' AND BRANCHID = '" + EscapeQuotes(BranchID) + "' AND COUNTER = " + CounterText;
+            SQLStatement = "SELECT * FROM " + Table_RespSTT + " WHERE JOB_NO = '" + EscapeQuotes(JobNo) + "' AND BRANCHID = '" + EscapeQuotes(BranchID) + "' AND COUNTER = " + CounterText;
 
-            return DBAccess2.GetTableRecords(Table_RespSTT, WhereClause, ref DBDataset);
+            return DBAccess2.GetTableRecords(Table_RespSTT, SQLStatement, ref DBDataset);
         }
 
         private static string EscapeQuotes(string value)

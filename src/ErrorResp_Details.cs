@@ -21,8 +21,8 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
         {
             // Both reads must succeed; on a failure lTrue is false and InitializeComponent is
             // skipped, so the caller must not show the form.
-            string WhereClause = "SELECT * FROM " + Table_RespTrx + " WHERE Job_No = @p0 AND Msg_Type = '963'";
-            if (!DBAccess.GetTableRecords(Table_RespTrx, WhereClause, ref DBDataset, JobNo) ||
+            string SQLStatement = "SELECT * FROM " + Table_RespTrx + " WHERE Job_No = @p0 AND Msg_Type = '963'";
+            if (!DBAccess.GetTableRecords(Table_RespTrx, SQLStatement, ref DBDataset, JobNo) ||
                 !TableDBAccess.GetTableRecords(Table_ResponseCode, "SELECT * FROM " + Table_ResponseCode, ref TableDBDataset))
             {
                 lTrue = false;
