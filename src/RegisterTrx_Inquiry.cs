@@ -634,16 +634,16 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 		/// <summary>
 		/// Returns null for null input, which concatenates as an empty string in the SQL text.
 		/// </summary>
-		private static string QuoteValue(string value)
+		private static string EscapeQuotes(string value)
 		{
 			return value==null ? null : value.Replace("'","''");
 		}
 
 		private bool GetLatestResponse(string JobNo, string BranchID)
 		{
-			// Job number and branch are embedded as quoted literals; QuoteValue doubles each
+			// Job number and branch are embedded as quoted literals; EscapeQuotes doubles each
 			// single quote, so "O'NEIL" becomes 'O''NEIL'.
-			string sqlStatement="SELECT * FROM "+this.Table_LatestResponse+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'";
+			string sqlStatement="SELECT * FROM "+this.Table_LatestResponse+" WHERE "+"JOB_NO = '"+EscapeQuotes(JobNo)+"'"+" AND "+"BRANCHID = '"+EscapeQuotes(BranchID)+"'";
 			// Results land in the shared DBDataset under the LatestResponse table name, next to
 			// the job header table, not in a separate DataSet.
 			return this.DBAccess.GetTableRecords(this.Table_LatestResponse,sqlStatement,ref this.DBDataset);
@@ -651,14 +651,14 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
 		private bool GetResponseTable(string JobNo, string BranchID)
 		{
-			string sqlStatement="SELECT * FROM "+this.Table_CD2_Response+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'";
+			string sqlStatement="SELECT * FROM "+this.Table_CD2_Response+" WHERE "+"JOB_NO = '"+EscapeQuotes(JobNo)+"'"+" AND "+"BRANCHID = '"+EscapeQuotes(BranchID)+"'";
 			return this.DBAccess.GetTableRecords(this.Table_CD2_Response,sqlStatement,ref this.DBDataset);
 		}
 
 		private bool GetResponseSTTTable(string JobNo, string BranchID,int Counter)
 		{
 			// Counter is an int, so it is appended without quotes.
-			string sqlStatement="SELECT * FROM "+this.Table_CD2_RespSTT+" WHERE "+"JOB_NO = '"+QuoteValue(JobNo)+"'"+" AND "+"BRANCHID = '"+QuoteValue(BranchID)+"'"+" AND "+"COUNTER = "+Counter;
+			string sqlStatement="SELECT * FROM "+this.Table_CD2_RespSTT+" WHERE "+"JOB_NO = '"+EscapeQuotes(JobNo)+"'"+" AND "+"BRANCHID = '"+EscapeQuotes(BranchID)+"'"+" AND "+"COUNTER = "+Counter;
 			// This query runs on the second SystemDB connection, DBAccess2, rather than DBAccess.
 			return this.DBAccess2.GetTableRecords(this.Table_CD2_RespSTT,sqlStatement,ref this.DBDataset);
 		}
@@ -731,7 +731,7 @@ namespace SolvoRio.IXNEDEX_CDS.K2_Inquiry
 
 				// DataTable.Select takes a filter expression, so the code is quoted the same way
 				// as in SQL.
-				System.Data.DataRow[] dRow=this.TableDBDataset.Tables[this.Table_ResponseCode].Select("CODE = '"+QuoteValue(code)+"'");
+				System.Data.DataRow[] dRow=this.TableDBDataset.Tables[this.Table_ResponseCode].Select("CODE = '"+EscapeQuotes(code)+"'");
 				if(dRow.Length > 0)
 				{
 					// Only the first match is used; code "A1" with description "Cleared " shows as
